@@ -130,4 +130,172 @@ namespace AxGdPicturePro5
 
     public delegate void __GdViewer_RotationEventHandler(System.Object sender, AxGdPicturePro5.__GdViewer_RotationEvent e);
 
+
+
+    public class __GdViewerCnt_ClickMenuEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_DataReceivedEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_FileDropEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_FilesDropEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_KeyDownControlEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_KeyPressControlEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_KeyUpControlEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_MouseDownControlEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_MouseMoveControlEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_MouseUpControlEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_MouseWheelControlEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_PdfPasswordRequestEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_PrintPageEvent
+    {
+    }
+
+
+
+    public class __GdViewerCnt_RotationEvent
+    {
+    }
+
+
+
+    public class __GdViewer_ClickMenuEvent
+    {
+    }
+
+
+
+    public class __GdViewer_DataReceivedEvent
+    {
+    }
+
+
+
+    public class __GdViewer_FileDropEvent
+    {
+    }
+
+
+
+    public class __GdViewer_FilesDropEvent
+    {
+    }
+
+
+
+    public class __GdViewer_KeyDownControlEvent
+    {
+    }
+
+
+
+    public class __GdViewer_KeyPressControlEvent
+    {
+    }
+
+
+
+    public class __GdViewer_KeyUpControlEvent
+    {
+    }
+
+
+
+    public class __GdViewer_MouseDownControlEvent
+    {
+    }
+
+
+
+    public class __GdViewer_MouseMoveControlEvent
+    {
+    }
+
+
+
+    public class __GdViewer_MouseUpControlEvent
+    {
+    }
+
+
+
+    public class __GdViewer_MouseWheelControlEvent
+    {
+    }
+
+
+
+    public class __GdViewer_PdfPasswordRequestEvent
+    {
+    }
+
+
+
+    public class __GdViewer_PrintPageEvent
+    {
+    }
+
+
+
+    public class __GdViewer_RotationEvent
+    {
+    }
+
 }

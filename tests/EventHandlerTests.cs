@@ -1,0 +1,53 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using AxGdPicturePro5;
+using Xunit;
+
+public class EventHandlerTests
+{
+    static readonly Type[] Handlers = typeof(__GdViewer_ClickMenuEventHandler).Assembly.GetTypes()
+        .Where(t => t.IsSubclassOf(typeof(MulticastDelegate))).ToArray();
+
+    static object[] received;
+
+    static void Record(object sender, object e) => received = new[] { sender, e };
+
+    static void Handle<T>(object sender, T e) { }
+
+    static MethodInfo Method(string name) => typeof(EventHandlerTests).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static);
+
+    static string[] EventNames(string prefix) =>
+        Handlers.Where(t => t.Name.StartsWith(prefix)).Select(t => t.Name.Substring(prefix.Length)).OrderBy(n => n).ToArray();
+
+    [Fact]
+    public void EachHandlerTakesSenderAndItsNamedArgumentAndPassesThemOn()
+    {
+        Assert.Equal(28, Handlers.Length);
+        Assert.Equal(14, EventNames("__GdViewer_").Length);
+        Assert.Equal(EventNames("__GdViewer_"), EventNames("__GdViewerCnt_"));
+        foreach (var handler in Handlers)
+        {
+            var parameters = handler.GetMethod("Invoke").GetParameters().Select(p => p.ParameterType).ToArray();
+            Assert.Equal(new[] { typeof(object), handler.Assembly.GetType(handler.FullName[..^"Handler".Length], true) }, parameters);
+            object sender = new object(), e = Activator.CreateInstance(parameters[1]);
+            Delegate.CreateDelegate(handler, Method(nameof(Record))).DynamicInvoke(sender, e);
+            Assert.Equal(new[] { sender, e }, received);
+        }
+    }
+
+    [Fact]
+    public void AHandlerForOneSetCannotBeBoundToTheOtherSet()
+    {
+        foreach (var cnt in Handlers.Where(t => t.Name.StartsWith("__GdViewerCnt_")))
+        {
+            var viewer = cnt.Assembly.GetType(cnt.FullName.Replace("__GdViewerCnt_", "__GdViewer_"), true);
+            foreach (var (own, other) in new[] { (cnt, viewer), (viewer, cnt) })
+            {
+                var method = Method(nameof(Handle)).MakeGenericMethod(own.GetMethod("Invoke").GetParameters()[1].ParameterType);
+                Assert.NotNull(Delegate.CreateDelegate(own, method, false));
+                Assert.Null(Delegate.CreateDelegate(other, method, false));
+            }
+        }
+    }
+}
