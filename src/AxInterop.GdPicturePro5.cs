@@ -200,6 +200,7 @@ namespace AxGdPicturePro5
 
     public class __GdViewerCnt_PdfPasswordRequestEvent
     {
+        public string password;
     }
 
 
@@ -284,6 +285,7 @@ namespace AxGdPicturePro5
 
     public class __GdViewer_PdfPasswordRequestEvent
     {
+        public string password;
     }
 
 

@@ -50,4 +50,21 @@ public class EventHandlerTests
             }
         }
     }
+
+    [Fact]
+    public void APasswordRequestIsAnsweredThroughTheArgument()
+    {
+        __GdViewer_PdfPasswordRequestEventHandler viewer = (sender, e) => e.password = "first";
+        __GdViewerCnt_PdfPasswordRequestEventHandler cnt = (sender, e) => e.password = "second";
+        var viewerRequest = new __GdViewer_PdfPasswordRequestEvent();
+        var cntRequest = new __GdViewerCnt_PdfPasswordRequestEvent();
+        viewer(this, viewerRequest);
+        cnt(this, cntRequest);
+        Assert.Equal("first", viewerRequest.password);
+        Assert.Equal("second", cntRequest.password);
+
+        var unanswered = new __GdViewer_PdfPasswordRequestEvent();
+        ((__GdViewer_PdfPasswordRequestEventHandler)((sender, e) => { }))(this, unanswered);
+        Assert.Null(unanswered.password);
+    }
 }
