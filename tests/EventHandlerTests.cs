@@ -17,6 +17,8 @@ public class EventHandlerTests
 
     static MethodInfo Method(string name) => typeof(EventHandlerTests).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static);
 
+    static Type[] Parameters(Type handler) => handler.GetMethod("Invoke").GetParameters().Select(p => p.ParameterType).ToArray();
+
     static string[] EventNames(string prefix) =>
         Handlers.Where(t => t.Name.StartsWith(prefix)).Select(t => t.Name.Substring(prefix.Length)).OrderBy(n => n).ToArray();
 
@@ -28,7 +30,7 @@ public class EventHandlerTests
         Assert.Equal(EventNames("__GdViewer_"), EventNames("__GdViewerCnt_"));
         foreach (var handler in Handlers)
         {
-            var parameters = handler.GetMethod("Invoke").GetParameters().Select(p => p.ParameterType).ToArray();
+            var parameters = Parameters(handler);
             Assert.Equal(new[] { typeof(object), handler.Assembly.GetType(handler.FullName[..^"Handler".Length], true) }, parameters);
             object sender = new object(), e = Activator.CreateInstance(parameters[1]);
             Delegate.CreateDelegate(handler, Method(nameof(Record))).DynamicInvoke(sender, e);
@@ -44,7 +46,7 @@ public class EventHandlerTests
             var viewer = cnt.Assembly.GetType(cnt.FullName.Replace("__GdViewerCnt_", "__GdViewer_"), true);
             foreach (var (own, other) in new[] { (cnt, viewer), (viewer, cnt) })
             {
-                var method = Method(nameof(Handle)).MakeGenericMethod(own.GetMethod("Invoke").GetParameters()[1].ParameterType);
+                var method = Method(nameof(Handle)).MakeGenericMethod(Parameters(own)[1]);
                 Assert.NotNull(Delegate.CreateDelegate(own, method, false));
                 Assert.Null(Delegate.CreateDelegate(other, method, false));
             }
