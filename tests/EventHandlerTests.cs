@@ -26,8 +26,9 @@ public class EventHandlerTests
     public void EachHandlerTakesSenderAndItsNamedArgumentAndPassesThemOn()
     {
         Assert.Equal(28, Handlers.Length);
-        Assert.Equal(14, EventNames("__GdViewer_").Length);
-        Assert.Equal(EventNames("__GdViewer_"), EventNames("__GdViewerCnt_"));
+        var viewerEvents = EventNames("__GdViewer_");
+        Assert.Equal(14, viewerEvents.Length);
+        Assert.Equal(viewerEvents, EventNames("__GdViewerCnt_"));
         foreach (var handler in Handlers)
         {
             var parameters = Parameters(handler);
