@@ -57,14 +57,14 @@ public class EventHandlerTests
     [Fact]
     public void APasswordRequestIsAnsweredThroughTheArgument()
     {
-        __GdViewer_PdfPasswordRequestEventHandler viewer = (sender, e) => e.password = "first";
-        __GdViewerCnt_PdfPasswordRequestEventHandler cnt = (sender, e) => e.password = "second";
+        __GdViewer_PdfPasswordRequestEventHandler viewer = (sender, e) => e.password = "second";
+        __GdViewerCnt_PdfPasswordRequestEventHandler cnt = (sender, e) => e.password = "first";
         var viewerRequest = new __GdViewer_PdfPasswordRequestEvent();
         var cntRequest = new __GdViewerCnt_PdfPasswordRequestEvent();
         viewer(this, viewerRequest);
         cnt(this, cntRequest);
-        Assert.Equal("first", viewerRequest.password);
-        Assert.Equal("second", cntRequest.password);
+        Assert.Equal("second", viewerRequest.password);
+        Assert.Equal("first", cntRequest.password);
 
         var unanswered = new __GdViewer_PdfPasswordRequestEvent();
         ((__GdViewer_PdfPasswordRequestEventHandler)((sender, e) => { }))(this, unanswered);
